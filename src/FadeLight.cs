@@ -7,9 +7,6 @@ public partial class FadeLight : MonoBehaviour
     public float delay, fadeTime;
     private float fadeSpeed, intensity;
 
-    public FadeLight()
-    {
-    }
     public override void Start()
     {
         if (GetComponent<Light>() == null)
