@@ -4,9 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class SM_destroyThisTimed : MonoBehaviour
 {
-    public float destroyTime;
+    public float destroyTime = 5;
 
-    public SM_destroyThisTimed() => destroyTime = 5;
     /// <summary>
     /// Removal is scheduled once at start; destroyTime defaults to five seconds.
     /// </summary>
